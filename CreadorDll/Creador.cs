@@ -32,9 +32,9 @@ namespace CreadorDll
 			return dt;
 		}
 
-		public int EjecutarSQL(string sql)
+		public void EjecutarSQL(string sql)
 		{
-			return Comando(sql).ExecuteNonQuery();
+			Comando(sql).ExecuteNonQuery();
 		}
 
 		public Tabla Table(string nombre)

@@ -80,11 +80,6 @@ namespace EjemploCreadorDll.Tests
 			timer.Dispose();
 		}
 
-		private DataTable Leer(string sql)
-		{
-			return crd.GetDataTable(sql);
-		}
-
 		private const string VentasDeBeto = "INSERT INTO Clientes VALUES (1, 'Beto'); INSERT INTO Cobradores VALUES (1, 'Juan'), (2, 'Luis'); INSERT INTO Ventas VALUES (1, 1, '2026-01-10 00:00:00', 1000, 'A-1', 1), (2, 1, '2026-02-10 00:00:00', 500, 'A-2', 1)";
 
 		[Fact]
@@ -116,7 +111,7 @@ namespace EjemploCreadorDll.Tests
 
 			Pagar(1, "150,5");
 
-			DataTable dt = Leer("SELECT * FROM VentasPagos");
+			DataTable dt = crd.GetDataTable("SELECT * FROM VentasPagos");
 			Assert.Equal(1, dt.Rows.Count);
 			DataRow dr = dt.Rows[0];
 			Assert.Equal(new object[] { 2L, 1L, 2L, 7L, new DateTime(2026, 3, 15, 10, 30, 0), 2L, 150.5m, "R-0'1" },
@@ -132,7 +127,7 @@ namespace EjemploCreadorDll.Tests
 
 			Pagar(0, "1200");
 
-			DataTable dt = Leer("SELECT IDVenta, Pago, IDCobrador FROM VentasPagos ORDER BY ID");
+			DataTable dt = crd.GetDataTable("SELECT IDVenta, Pago, IDCobrador FROM VentasPagos ORDER BY ID");
 			Assert.Equal(2, dt.Rows.Count);
 			Assert.Equal(new object[] { 1L, 1000m, 1L }, dt.Rows[0].ItemArray);
 			Assert.Equal(new object[] { 2L, 200m, 1L }, dt.Rows[1].ItemArray);
@@ -151,7 +146,7 @@ namespace EjemploCreadorDll.Tests
 
 			Pagar(0, "300");
 
-			DataTable dt = Leer("SELECT IDCompra, IDProveedor, IDUsuario, IDTipo, Pago, Recibo FROM ComprasPagos WHERE ID > 1");
+			DataTable dt = crd.GetDataTable("SELECT IDCompra, IDProveedor, IDUsuario, IDTipo, Pago, Recibo FROM ComprasPagos WHERE ID > 1");
 			Assert.Equal(new object[] { 2L, 2L, 7L, 2L, 300m, "F-9" }, dt.Rows[0].ItemArray);
 			Assert.Equal(500m, Grilla.Rows[0].Cells["Saldo"].Value);
 		}
@@ -183,7 +178,7 @@ namespace EjemploCreadorDll.Tests
 
 			PagarCerrandoMensaje(1, "600");
 
-			Assert.Equal(0, Leer("SELECT * FROM VentasPagos").Rows.Count);
+			Assert.Equal(0, crd.GetDataTable("SELECT * FROM VentasPagos").Rows.Count);
 			Assert.Equal("500,00", Control<TextBox>("txtPago").Text);
 		}
 
@@ -196,7 +191,7 @@ namespace EjemploCreadorDll.Tests
 			PagarCerrandoMensaje(0, "");
 			PagarCerrandoMensaje(0, "abc");
 
-			Assert.Equal(0, Leer("SELECT * FROM VentasPagos").Rows.Count);
+			Assert.Equal(0, crd.GetDataTable("SELECT * FROM VentasPagos").Rows.Count);
 		}
 	}
 }
