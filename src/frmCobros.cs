@@ -229,7 +229,8 @@ namespace EjemploCreadorDll
 					cmbTipoPago.SelectedIndex = 0;
 				dtpFecha.Value = DateTime.Now;
 			}
-			grdDeuda.Columns["Fecha"].Width += 40;
+			if(grdDeuda.Columns.Contains("Fecha"))
+				grdDeuda.Columns["Fecha"].Width += 40;
         }
 
         private void CargaClienteConDeuda(object IDCliente)

@@ -101,6 +101,17 @@ namespace EjemploCreadorDll.Tests
 		}
 
 		[Fact]
+		public void SinDeudasCobrosYPagosAbrenSinFacturas()
+		{
+			Abrir(true, "INSERT INTO Clientes VALUES (1, 'Ana'); INSERT INTO Proveedores VALUES (1, 'Beto')");
+			Assert.Empty(Control<ComboBox>("cmbClientes").Items);
+			frm.Dispose();
+			frm = new frmCobros(crd, false);
+			frm.Show();
+			Assert.Empty(Control<ComboBox>("cmbClientes").Items);
+		}
+
+		[Fact]
 		public void Cobros_DeFacturaRegistraElPagoEnLaVentaElegida()
 		{
 			Abrir(true, VentasDeBeto);
