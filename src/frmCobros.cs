@@ -87,7 +87,7 @@ namespace EjemploCreadorDll
 		private void btnRegistrar_Click(object sender, System.EventArgs e)
 		{
 			object idFactura, idCliente, idCobrador, idTipoPago, idCompra, idProveedor;
-			if(cmbClientes.Items.Count > 0)
+			if(cmbClientes.Items.Count > 0 && cmbTipoPago.SelectedItem != null && (!deuda || cmbCobrador.SelectedItem != null))
 			{
 				if (Util.IsNumeric(txtPago.Text))
 				{

@@ -112,6 +112,16 @@ namespace EjemploCreadorDll.Tests
 		}
 
 		[Fact]
+		public void Cobros_SinCobradorNoRegistra()
+		{
+			Abrir(true, "INSERT INTO Clientes VALUES (1, 'Beto'); INSERT INTO Ventas VALUES (1, 1, '2026-01-10 00:00:00', 1000, 'A-1', 1)");
+
+			Pagar(0, "100");
+
+			Assert.Equal(0, crd.GetDataTable("SELECT * FROM VentasPagos").Rows.Count);
+		}
+
+		[Fact]
 		public void Cobros_DeFacturaRegistraElPagoEnLaVentaElegida()
 		{
 			Abrir(true, VentasDeBeto);
