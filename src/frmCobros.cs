@@ -146,10 +146,10 @@ namespace EjemploCreadorDll
 		private void PagoCronologico()
 		{
 			object idFactura;
-			object idCliente, idProveedor = null;
+			object idCliente, idCobrador = null;
 			idCliente = ((ElementoConItemData)cmbClientes.SelectedItem).intItemData;
 			object idTipoPago = ((ElementoConItemData)cmbTipoPago.SelectedItem).intItemData;
-			if (deuda)  idProveedor  = ((ElementoConItemData)cmbCobrador.SelectedItem).intItemData;
+			if (deuda)  idCobrador  = ((ElementoConItemData)cmbCobrador.SelectedItem).intItemData;
 			decimal pago = decimal.Parse(txtPago.Text);
 			decimal saldo = 0;
 			foreach(DataGridViewRow dr in grdDeuda.Rows)
@@ -160,7 +160,7 @@ namespace EjemploCreadorDll
 				{
 					if(deuda)
 					{
-						crd.EjecutarSQL("INSERT INTO VentasPagos (IDVenta, IDCliente, IDCobrador, IDUsuario, Fecha, IDTipo, Pago, Recibo) VALUES (" + idFactura + "," + idCliente + "," + idProveedor + "," + crd.IdUsuario + "," + Sql.FechaOleDbConHora(dtpFecha.Value) + "," + idTipoPago + "," + Sql.NumeroSQL(decimal.Parse(dr.Cells["Saldo"].Value.ToString())) + ",'" + txtComprobante.Text.Replace("'", "''") + "')");
+						crd.EjecutarSQL("INSERT INTO VentasPagos (IDVenta, IDCliente, IDCobrador, IDUsuario, Fecha, IDTipo, Pago, Recibo) VALUES (" + idFactura + "," + idCliente + "," + idCobrador + "," + crd.IdUsuario + "," + Sql.FechaOleDbConHora(dtpFecha.Value) + "," + idTipoPago + "," + Sql.NumeroSQL(decimal.Parse(dr.Cells["Saldo"].Value.ToString())) + ",'" + txtComprobante.Text.Replace("'", "''") + "')");
 					}
 					else
 					{
@@ -174,7 +174,7 @@ namespace EjemploCreadorDll
 					{
 						if(deuda)
 						{
-							crd.EjecutarSQL("INSERT INTO VentasPagos (IDVenta, IDCliente, IDCobrador, IDUsuario, Fecha, IDTipo, Pago, Recibo) VALUES (" + idFactura + "," + idCliente + "," + idProveedor + "," + crd.IdUsuario + "," + Sql.FechaOleDbConHora(dtpFecha.Value) + "," + idTipoPago + "," + Sql.NumeroSQL(pago) + ",'" + txtComprobante.Text.Replace("'", "''") + "')");
+							crd.EjecutarSQL("INSERT INTO VentasPagos (IDVenta, IDCliente, IDCobrador, IDUsuario, Fecha, IDTipo, Pago, Recibo) VALUES (" + idFactura + "," + idCliente + "," + idCobrador + "," + crd.IdUsuario + "," + Sql.FechaOleDbConHora(dtpFecha.Value) + "," + idTipoPago + "," + Sql.NumeroSQL(pago) + ",'" + txtComprobante.Text.Replace("'", "''") + "')");
 						}
 						else
 						{
