@@ -236,9 +236,8 @@ namespace EjemploCreadorDll
         private void CargaClienteConDeuda(object IDCliente)
         {
             DataTable dt = crd.GetDataTable("SELECT Ventas.ID, Ventas.Fecha, Ventas.Total, Ventas.Factura FROM Ventas WHERE Ventas.IDCliente = " + IDCliente + " AND Ventas.IdSeEmite <> 3 AND Ventas.Total > (SELECT SUM (Pago) AS Pagado FROM VentasPagos WHERE VentasPagos.IDVenta = Ventas.ID) UNION SELECT Ventas.ID, Ventas.Fecha, Ventas.Total, Ventas.Factura FROM Ventas WHERE Ventas.IDCliente = " + IDCliente + " AND Ventas.IdSeEmite <> 3 AND NOT EXISTS (SELECT * FROM VentasPagos WHERE VentasPagos.IDVenta = Ventas.ID)");
-            decimal d = new decimal();
-            dt.Columns.Add("Pagado", d.GetType());
-			dt.Columns.Add("Saldo", d.GetType(), "Total - Pagado");
+            dt.Columns.Add("Pagado", typeof(decimal));
+			dt.Columns.Add("Saldo", typeof(decimal), "Total - Pagado");
 			foreach(DataRow dr in dt.Rows)
 			{
 				DataTable dt2 = crd.GetDataTable("SELECT SUM (Pago) FROM VentasPagos WHERE VentasPagos.IDVenta = " + dr["ID"].ToString());
@@ -264,9 +263,8 @@ namespace EjemploCreadorDll
 		private void CargaAcreedor(object IDProveedor)
 		{
 			DataTable dt = crd.GetDataTable("SELECT Compras.ID, Compras.Fecha, Compras.Total, Compras.Factura FROM Compras WHERE Compras.IDProveedor = " + IDProveedor + " AND Compras.Total > (SELECT SUM (Pago) AS Pagado FROM ComprasPagos WHERE ComprasPagos.IDCompra = Compras.ID) UNION SELECT Compras.ID, Compras.Fecha, Compras.Total, Compras.Factura FROM Compras WHERE Compras.IDProveedor = " + IDProveedor + " AND NOT EXISTS (SELECT * FROM ComprasPagos WHERE ComprasPagos.IDCompra = Compras.ID)");
-			decimal d = new decimal();
-			dt.Columns.Add("Pagado", d.GetType());
-			dt.Columns.Add("Saldo", d.GetType(), "Total - Pagado");
+			dt.Columns.Add("Pagado", typeof(decimal));
+			dt.Columns.Add("Saldo", typeof(decimal), "Total - Pagado");
 			foreach(DataRow dr in dt.Rows)
 			{
 				DataTable dt2 = crd.GetDataTable("SELECT SUM (Pago) FROM ComprasPagos WHERE ComprasPagos.IDCompra = " + dr["ID"].ToString());
