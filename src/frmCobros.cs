@@ -306,7 +306,7 @@ namespace EjemploCreadorDll
 
         }
 
-        private void textBox1_TextChanged(object sender, System.EventArgs e)
+        private void txtComprobante_TextChanged(object sender, System.EventArgs e)
         {
 
         }
@@ -530,7 +530,7 @@ namespace EjemploCreadorDll
             this.txtComprobante.Name = "txtComprobante";
             this.txtComprobante.Size = new System.Drawing.Size(329, 20);
             this.txtComprobante.TabIndex = 7;
-            this.txtComprobante.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txtComprobante.TextChanged += new System.EventHandler(this.txtComprobante_TextChanged);
             // 
             // frmCobros
             // 
